@@ -1,0 +1,25 @@
+using System;
+[Serializable]
+public class LinkOpener : UnityEngine.MonoBehaviour
+{
+    public virtual void Start()
+    {
+    }
+
+    public virtual void Update()
+    {
+    }
+
+    public virtual void clique()
+    {
+        UnityEngine.Application.ExternalCall("abrirurl", new object[1]{"http://apps-portal.example/apps/"});
+    }
+
+    public virtual void Main()
+    {
+    }
+
+    public LinkOpener()
+    {
+    }
+}
