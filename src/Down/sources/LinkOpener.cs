@@ -12,7 +12,7 @@ public class LinkOpener : UnityEngine.MonoBehaviour
 
     public virtual void clique()
     {
-        UnityEngine.Application.ExternalCall("abrirurl", new object[1]{"http://apps-portal.example/apps/"});
+        UnityEngine.Application.ExternalCall("abrirurl", "http://apps-portal.example/apps/");
     }
 
     public virtual void Main()
